@@ -1,0 +1,13 @@
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Models;
+using System.Runtime.Serialization;
+
+namespace Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailById;
+
+[DataContract]
+public class DetailWalletQueryResponse
+{
+    // for serialization
+    private DetailWalletQueryResponse() { }
+
+    [DataMember(Order = 1)] public WalletModel Wallet { get; set; } = null!;
+}
