@@ -1,0 +1,5 @@
+namespace Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Models;
+
+public interface IQrPayloadModel
+{
+}

@@ -1,0 +1,7 @@
+namespace Weltetor.Wildcat.Domain.Abstractions.Enums;
+
+public enum CheckItemStatuses
+{
+    Active,
+    Cancelled
+}

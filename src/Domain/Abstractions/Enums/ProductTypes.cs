@@ -1,0 +1,8 @@
+namespace Weltetor.Wildcat.Domain.Abstractions.Enums;
+
+public enum ProductTypes
+{
+    Standard,
+    GiftCard,
+    Wallet
+}

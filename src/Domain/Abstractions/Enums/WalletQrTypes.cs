@@ -1,0 +1,7 @@
+namespace Weltetor.Wildcat.Domain.Abstractions.Enums;
+
+public enum WalletQrTypes
+{
+    Payment,
+    TopUp
+}

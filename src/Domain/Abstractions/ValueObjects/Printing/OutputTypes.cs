@@ -1,0 +1,8 @@
+namespace Weltetor.Wildcat.Domain.Abstractions.ValueObjects.Printing;
+
+public enum OutputTypes
+{
+    Text,
+    Barcode,
+    QrCode
+}

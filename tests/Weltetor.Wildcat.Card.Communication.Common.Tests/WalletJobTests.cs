@@ -1,0 +1,132 @@
+using Weltetor.Wildcat.Card.Communication.Common.V1.GiftCards.V0.Models;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.CreateDraft;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.CreatePayment;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.ManageWalletLinks;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.Publish;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.Refund;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.TopUp;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.UnPublish;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.UpdateDiscount;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.UpdateDraft;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.ValidateWalletRefund;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Models;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.GetWalletList;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailById;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailByNumber;
+using Weltetor.Wildcat.Domain.Abstractions.Enums;
+using Xunit;
+using static Weltetor.Wildcat.Card.Communication.Common.Tests.Wire;
+
+namespace Weltetor.Wildcat.Card.Communication.Common.Tests;
+
+public class WalletJobTests
+{
+    private static WalletListItemModel ListItem(string number, decimal balance) => new(
+        Guid.NewGuid(), Guid.NewGuid(), number, WalletNumberTypes.QrCode, At(1), At(31), Guid.NewGuid(), Money(balance),
+        true, Guid.NewGuid(), "Wildcat Bar", Guid.NewGuid(), "Terrace", "#ff8800", "Ann", "Lee", "ann@example.org");
+
+    private static WalletModel Wallet() => new(
+        Guid.NewGuid(), Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode, At(1), At(31), Guid.NewGuid(), Money(80m),
+        true, Guid.NewGuid(), "Wildcat Bar", Guid.NewGuid(), "Terrace", "Staff 10%", Guid.NewGuid(), "#ff8800",
+        "Ann", "Lee", "ann@example.org", new byte[] { 1, 2, 3 });
+
+    [Fact]
+    public void CreateDraftWallet()
+    {
+        AssertCrosses(new CreateDraftWalletCommand(Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode));
+        AssertCrosses(new CreatedResponse(Guid.NewGuid()));
+    }
+
+    [Fact]
+    public void UpdateDraftWallet() =>
+        AssertCrosses(new UpdateDraftWalletCommand(Guid.NewGuid(), Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode));
+
+    [Fact]
+    public void PublishWalletsOfPaidCheck() =>
+        AssertCrosses(new PublishWalletCommand(Guid.NewGuid(), PaidCheck(ProductTypes.Wallet), 1042, At(10)));
+
+    [Fact]
+    public void UnPublishWallets() =>
+        AssertCrosses(new UnPublishWalletsCommand(Guid.NewGuid(), new List<Guid> { Guid.NewGuid(), Guid.NewGuid() }));
+
+    [Fact]
+    public void PayWithWallet()
+    {
+        AssertCrosses(new CreatePaymentWalletCommand(Guid.NewGuid(), Guid.NewGuid(), Money(12.34m), Guid.NewGuid(), 1042,
+            WalletProviderTypes.External, Guid.NewGuid(), Guid.NewGuid()));
+        AssertCrosses(Create<CreatePaymentWalletCommandResponse>(r => r.PaymentInfo = Create<CreatePaymentWalletInfo>(i =>
+        {
+            i.TransactionId = "tx-1";
+            i.WalletType = WalletProviderTypes.External;
+            i.FailureCode = "LOW_BALANCE";
+        })));
+    }
+
+    [Fact]
+    public void RefundWalletPayment()
+    {
+        AssertCrosses(new RefundPaymentWalletCommand(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), "tx-1",
+            "Returned", Money(12.34m), "ext-9", WalletProviderTypes.External));
+        AssertCrosses(Create<RefundPaymentWalletCommandResponse>(r =>
+            r.PaymentInfo = Create<RefundPaymentWalletInfo>(i => i.TransactionId = "tx-2")));
+    }
+
+    [Fact]
+    public void ValidateWalletRefund()
+    {
+        AssertCrosses(new ValidateWalletRefundCommand(Guid.NewGuid(), Guid.NewGuid()));
+        var error = Read<WalletValidityErrorModel>(new GiftCardValidityErrorModel("EXPIRED", "The wallet has expired"));
+        Assert.Equal(("EXPIRED", "The wallet has expired"), (error.ErrorCode, error.InvalidReason));
+        AssertCrosses(Create<ValidateWalletRefundCommandResponse>(r =>
+            r.WalletRefundValidity = Create<WalletRefundValidityModel>(v => v.Error = error)));
+    }
+
+    [Fact]
+    public void TopUpWallet()
+    {
+        AssertCrosses(new TopUpWalletCommand(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid(), Money(20m),
+            WalletProviderTypes.External));
+        AssertCrosses(Create<TopUpWalletCommandResponse>(r => r.TopUpInfo = Create<TopUpWalletInfo>(i =>
+        {
+            i.TransactionId = "tx-3";
+            i.User = "cashier";
+        })));
+    }
+
+    [Fact]
+    public void LinkWallets() => AssertCrosses(new ManageWalletLinksCommand(Guid.NewGuid(), Guid.NewGuid(), "WAL43"));
+
+    [Fact]
+    public void MoveWalletsToAnotherDiscount() =>
+        AssertCrosses(new UpdateDiscountCommand(Guid.NewGuid(), Guid.NewGuid(), Guid.NewGuid()));
+
+    [Fact]
+    public void ListWallets()
+    {
+        AssertCrosses(new ListWalletsQuery(new Dictionary<string, string[]>
+        {
+            ["isActive"] = new[] { "true" },
+            ["outlet"] = new[] { "Terrace", "Bar" }
+        }) { Offset = 20, Limit = 10, Order = "balance desc", Search = "Lee" });
+        AssertCrosses(Create<ListWalletsQueryResponse>(r =>
+        {
+            r.Items = new List<WalletListItemModel> { ListItem("WAL42", 80m), ListItem("WAL43", 5.5m) };
+            r.Meta = Create<PagedResponseMetaData>(m => { m.Count = 32; m.Offset = 20; });
+        }));
+    }
+
+    [Fact]
+    public void WalletDetailById()
+    {
+        AssertCrosses(new DetailWalletQuery(Guid.NewGuid(), Guid.NewGuid()));
+        AssertCrosses(Create<DetailWalletQueryResponse>(r => r.Wallet = Wallet()));
+    }
+
+    [Fact]
+    public void WalletDetailByNumber()
+    {
+        AssertCrosses(new DetailWalletByNumberQuery(Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode));
+        AssertCrosses(Create<DetailWalletByNumberQueryRespnose>(r => r.Wallet = Wallet()));
+    }
+}
