@@ -12,6 +12,8 @@ using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.UpdateDr
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.ValidateWalletRefund;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Models;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.GetWalletList;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListByDiscountId;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListTenantWallets;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailById;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailByNumber;
 using Weltetor.Wildcat.Domain.Abstractions.Enums;
@@ -25,6 +27,10 @@ public class WalletJobTests
     private static WalletListItemModel ListItem(string number, decimal balance) => new(
         Guid.NewGuid(), Guid.NewGuid(), number, WalletNumberTypes.QrCode, At(1), At(31), Guid.NewGuid(), Money(balance),
         true, Guid.NewGuid(), "Wildcat Bar", Guid.NewGuid(), "Terrace", "#ff8800", "Ann", "Lee", "ann@example.org");
+
+    private static List<WalletListItemModel> Items() => new() { ListItem("WAL42", 80m), ListItem("WAL43", 5.5m) };
+
+    private static PagedResponseMetaData Page() => Create<PagedResponseMetaData>(m => { m.Count = 32; m.Offset = 20; });
 
     private static WalletModel Wallet() => new(
         Guid.NewGuid(), Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode, At(1), At(31), Guid.NewGuid(), Money(80m),
@@ -111,8 +117,36 @@ public class WalletJobTests
         }) { Offset = 20, Limit = 10, Order = "balance desc", Search = "Lee" });
         AssertCrosses(Create<ListWalletsQueryResponse>(r =>
         {
-            r.Items = new List<WalletListItemModel> { ListItem("WAL42", 80m), ListItem("WAL43", 5.5m) };
-            r.Meta = Create<PagedResponseMetaData>(m => { m.Count = 32; m.Offset = 20; });
+            r.Items = Items();
+            r.Meta = Page();
+        }));
+    }
+
+    [Fact]
+    public void ListDiscountWallets()
+    {
+        AssertCrosses(new ListWalletsByDiscountIdQuery(Guid.NewGuid(), Guid.NewGuid(), offset: 20, limit: 10) { Search = "Lee" });
+        AssertCrosses(Create<ListWalletsByDiscountIdQueryResponse>(r =>
+        {
+            r.Items = Items();
+            r.Meta = Page();
+        }));
+    }
+
+    [Fact]
+    public void ListTenantWallets()
+    {
+        AssertCrosses(new ListTenantWalletsQuery(Guid.NewGuid())
+        {
+            Offset = 20,
+            Limit = 10,
+            Order = "soldDate desc",
+            Filter = new Dictionary<string, string[]> { ["isActive"] = new[] { "true" }, ["outlet"] = new[] { "Terrace", "Bar" } }
+        });
+        AssertCrosses(Create<ListTenantWalletsQueryResponse>(r =>
+        {
+            r.Items = Items();
+            r.Meta = Page();
         }));
     }
 

@@ -1,9 +1,14 @@
 using System.Collections.Generic;
 using System.Runtime.Serialization;
+using ProtoBuf;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListByDiscountId;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListTenantWallets;
 
 namespace Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1;
 
 [DataContract]
+[ProtoInclude(10, typeof(ListWalletsByDiscountIdQuery))]
+[ProtoInclude(11, typeof(ListTenantWalletsQuery))]
 public class PagedQuery
 {
     [DataMember(Order = 1)]
