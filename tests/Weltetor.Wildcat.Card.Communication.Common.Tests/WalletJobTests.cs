@@ -1,3 +1,5 @@
+using System.Runtime.Serialization;
+using ProtoBuf.Meta;
 using Weltetor.Wildcat.Card.Communication.Common.V1.GiftCards.V0.Models;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.CreateDraft;
@@ -14,6 +16,7 @@ using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Models;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.GetWalletList;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListByDiscountId;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.ListTenantWallets;
+using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.Qr;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailById;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Queries.WalletDetailByNumber;
 using Weltetor.Wildcat.Domain.Abstractions.Enums;
@@ -24,6 +27,16 @@ namespace Weltetor.Wildcat.Card.Communication.Common.Tests;
 
 public class WalletJobTests
 {
+    // The server's own QR payload, registered on both sides as the server and its clients do.
+    [DataContract]
+    public class TopUpPayload : IQrPayloadModel
+    {
+        [DataMember(Order = 1)] public string Url { get; set; } = null!;
+        [DataMember(Order = 2)] public decimal Amount { get; set; }
+    }
+
+    static WalletJobTests() => RuntimeTypeModel.Default[typeof(IQrPayloadModel)].AddSubType(100, typeof(TopUpPayload));
+
     private static WalletListItemModel ListItem(string number, decimal balance) => new(
         Guid.NewGuid(), Guid.NewGuid(), number, WalletNumberTypes.QrCode, At(1), At(31), Guid.NewGuid(), Money(balance),
         true, Guid.NewGuid(), "Wildcat Bar", Guid.NewGuid(), "Terrace", "#ff8800", "Ann", "Lee", "ann@example.org");
@@ -148,6 +161,25 @@ public class WalletJobTests
             r.Items = Items();
             r.Meta = Page();
         }));
+    }
+
+    [Fact]
+    public void WalletQr()
+    {
+        AssertCrosses(new WalletsQrQuery(WalletProviderTypes.External, Guid.NewGuid(), 20m, Guid.NewGuid(), Guid.NewGuid(),
+            WalletQrTypes.TopUp));
+        WalletsQrQueryResponse Response(IQrPayloadModel payload) => Create<WalletsQrQueryResponse>(r =>
+            r.QrInfo = Create<WalletsQrQueryInfo>(i => { i.QrCode = new byte[] { 7, 8, 9 }; i.Payload = payload; }));
+
+        // A client that registers no payload type still reads the QR image.
+        var imageOnly = Read<WalletsQrQueryResponse>(Response(null!), RuntimeTypeModel.Create());
+        Assert.Equal(new byte[] { 7, 8, 9 }, imageOnly.QrInfo.QrCode);
+        Assert.Null(imageOnly.QrInfo.Payload);
+
+        var response = Read<WalletsQrQueryResponse>(Response(new TopUpPayload { Url = "https://pay.example.org/qr/1", Amount = 20m }));
+        Assert.Equal(new byte[] { 7, 8, 9 }, response.QrInfo.QrCode);
+        var payload = Assert.IsType<TopUpPayload>(response.QrInfo.Payload);
+        Assert.Equal(("https://pay.example.org/qr/1", 20m), (payload.Url, payload.Amount));
     }
 
     [Fact]

@@ -1,4 +1,4 @@
-using ProtoBuf;
+using ProtoBuf.Meta;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1.Checks.Sales;
 using Weltetor.Wildcat.Domain.Abstractions.Enums;
@@ -10,12 +10,13 @@ namespace Weltetor.Wildcat.Card.Communication.Common.Tests;
 // Puts messages on the wire the way the service and its clients do, and builds the shared parts of them.
 internal static class Wire
 {
-    public static T Read<T>(object written)
+    public static T Read<T>(object written, TypeModel? model = null)
     {
+        model ??= RuntimeTypeModel.Default;
         using var stream = new MemoryStream();
-        Serializer.NonGeneric.Serialize(stream, written);
+        model.Serialize(stream, written);
         stream.Position = 0;
-        return Serializer.Deserialize<T>(stream);
+        return model.Deserialize<T>(stream);
     }
 
     // Writes the message, reads it back and asserts every public member, nested ones included.
