@@ -28,8 +28,12 @@ public class GiftCardJobTests
     public void UpdateDraftGiftCard() => AssertCrosses(Draft("GC77"));
 
     [Fact]
-    public void PublishGiftCardsOfPaidCheck() =>
+    public void PublishGiftCardsOfPaidCheck()
+    {
         AssertCrosses(new PublishGiftCardCommand(Guid.NewGuid(), PaidCheck(ProductTypes.GiftCard), 1042, At(10)));
+        var prints = Receipts.Prints();
+        Receipts.AssertReadBack(prints, Read<PublishGiftCardCommandResponse>(new PublishGiftCardCommandResponse(prints)).Prints);
+    }
 
     [Fact]
     public void UnPublishGiftCards() =>

@@ -1,5 +1,6 @@
 using System.Runtime.Serialization;
 using ProtoBuf.Meta;
+using Weltetor.Wildcat.Card.Communication.Common.V1.GiftCards.V0.Commands.Publish;
 using Weltetor.Wildcat.Card.Communication.Common.V1.GiftCards.V0.Models;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Models.V1;
 using Weltetor.Wildcat.Card.Communication.Common.V1.Wallets.V0.Commands.CreateDraft;
@@ -62,8 +63,12 @@ public class WalletJobTests
         AssertCrosses(new UpdateDraftWalletCommand(Guid.NewGuid(), Guid.NewGuid(), "WAL42", WalletNumberTypes.QrCode));
 
     [Fact]
-    public void PublishWalletsOfPaidCheck() =>
+    public void PublishWalletsOfPaidCheck()
+    {
         AssertCrosses(new PublishWalletCommand(Guid.NewGuid(), PaidCheck(ProductTypes.Wallet), 1042, At(10)));
+        var prints = Receipts.Prints();
+        Receipts.AssertReadBack(prints, Read<PublishWalletCommandResponse>(new PublishGiftCardCommandResponse(prints)).Prints!);
+    }
 
     [Fact]
     public void UnPublishWallets() =>

@@ -30,6 +30,5 @@ public class Print
     [DataMember(Order = 4)]
     public bool MakeBuzzerSound { get; }
 
-    [DataMember(Order = 5)]
     public IReadOnlyCollection<OutputBase> Output => _output;
 }
